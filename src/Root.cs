@@ -20,7 +20,7 @@ public class Root : MonoBehaviour
     /// </summary>
     public ERootState State { get; private set; }
     /// <summary>
-    /// Never advanced here, so it stays zero through every state change.
+    /// Advanced by Update while Playing; Stop sets it back to zero.
     /// </summary>
     public float RunningTime { get; private set; }
 
@@ -34,13 +34,16 @@ public class Root : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-
+        if (State == ERootState.Playing)
+        {
+            RunningTime += Time.deltaTime;
+        }
     }
 
     #region PublicMethod
 
     /// <summary>
-    /// Calling Play while Pause or Stop just switches state; nothing here rewinds or resumes time.
+    /// After Pause, playback goes on from where it paused; after Stop, it starts from zero.
     /// </summary>
     public void Play()
     {
@@ -58,6 +61,7 @@ public class Root : MonoBehaviour
     public void Stop()
     {
         State = ERootState.Stop;
+        RunningTime = 0;
     }
 
     /// <summary>

@@ -139,6 +139,11 @@ namespace UnityEngine
         public const int NeverSleep = -1;
     }
 
+    public static class Time
+    {
+        public static float deltaTime { get; set; }
+    }
+
     public static class Screen
     {
         public static int sleepTimeout { get; set; }
