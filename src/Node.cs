@@ -17,7 +17,7 @@ public class Node : MonoBehaviour
     }
 
     // Use this for initialization
-    void Start()
+    protected virtual void Start()
     {
         Debug.Log(Application.unityVersion);
         // Keeps the screen on for as long as this node runs.

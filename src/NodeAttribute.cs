@@ -27,8 +27,8 @@ public class GenericNode : Node {
     }
 
     // Use this for initialization
-    void Start () {
-    
+    protected override void Start () {
+        base.Start();
     }
 
     // Update is called once per frame

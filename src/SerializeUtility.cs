@@ -17,9 +17,8 @@ public class SerializeUtility
         // T is taken from the static type, so a derived object passed as its base is serialized as
         // the base.
         XmlSerializer serializer = new XmlSerializer(typeof(T));
-        // Creates or overwrites the file; an exception during serialization leaves the writer
-        // unclosed.
-        TextWriter writer = new StreamWriter(fileName);
+        // Creates or overwrites the file.
+        using TextWriter writer = new StreamWriter(fileName);
         serializer.Serialize(writer, obj);
         writer.Close();
     }

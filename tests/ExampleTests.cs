@@ -17,5 +17,11 @@ public class ExampleTests
         Assert.Contains("OnTestBtnCLick", output.ToString());
         Assert.Contains("get_icon 1", output.ToString());
         Assert.Equal(SleepTimeout.NeverSleep, Screen.sleepTimeout);
+
+        GameObject genericObject = new GameObject("GenericNode");
+        genericObject.AddComponent<GenericNode>();
+        Screen.sleepTimeout = 0;
+        genericObject.SendMessage("Start");
+        Assert.Equal(SleepTimeout.NeverSleep, Screen.sleepTimeout);
     }
 }
